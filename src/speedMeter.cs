@@ -27,6 +27,7 @@ player = GameObject.FindWithTag("player");
 }
 dialPos.x =((Screen.width/2)-110*resolutionMultiplier);
 dialPos.y =(Screen.height-220*resolutionMultiplier);
+if(player == null) return;
 
 // Local z is forward speed, negative when reversing; m/s times 3.6 gives km/h.
 speed = player.transform.InverseTransformDirection (player.rigidbody.velocity).z *3600/1000;
