@@ -51,6 +51,6 @@ GUIUtility.RotateAroundPivot(rotationAngle,needlePivot);
 
 float needleYPos = (needleTex.height/2.0f)*resolutionMultiplier;
 
-GUI.DrawTexture(new Rect(needlePivot.x-0,needlePivot.y-needleYPos,needleTex.width*resolutionMultiplier,needleTex.height*resolutionMultiplier),needleTex);
+GUI.DrawTexture(new Rect(needlePivot.x,needlePivot.y-needleYPos,needleTex.width*resolutionMultiplier,needleTex.height*resolutionMultiplier),needleTex);
 }
 }
